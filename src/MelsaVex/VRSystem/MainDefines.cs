@@ -1,14 +1,14 @@
 using UnityEngine;
 
 namespace MelsaVex.VRSystem {
+	/// <summary>
+	/// Static but not const, so other code can change these at runtime and every reader sees
+	/// the new value.
+	/// </summary>
 	public class MainDefines  {
 
         // ROTATIONS
         public static float MOUSE_LOOK_SMOOTH_SPEED = 0.2f;
-        /// <summary>
-        /// Static but not const, so other code can change these at runtime and every reader sees
-        /// the new value.
-        /// </summary>
         public static float MOUSE_LOOK_SPEED = 2.0f;
         public static float CAMERA_ROTATION_SPEED_NORMAL = 9.0f;
         public static float CAMERA_ROTATION_SPEED_ARMED = 40.0f;
